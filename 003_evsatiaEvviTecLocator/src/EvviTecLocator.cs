@@ -125,6 +125,7 @@ namespace evsatia.EvviTecLocator {
         
         public event GetValidSessionID2CompletedEventHandler GetValidSessionID2Completed;
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("methods")]
         public string ListMethods(string sessionID) {
@@ -162,6 +163,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("sessionID")]
         public string Login(string name, string password, string clientType, string clientVersion, string clientMachine) {
@@ -211,6 +213,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("validSessionID")]
         public string GetValidSessionID(string sessionID, string clientType, string clientVersion, string clientMachine, out string username) {
@@ -259,6 +262,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("settings")]
         public NameValuePair[] GetConfigurationSettings() {
@@ -293,6 +297,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("url")]
         public string GetEndpoint(string name) {
@@ -330,6 +335,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("url")]
         public string GetEndpoint2(string sessionID, string name, int flags) {
@@ -373,6 +379,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobsArray")]
         public Job[] GetAllJobs(string sessionID, string clientType, int flags) {
@@ -416,6 +423,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("messages")]
         public string[] GetMessages(string sessionID) {
@@ -453,6 +461,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public ServerInfo CheckPipelinePilotClientVersion(string clientVersion) {
@@ -490,6 +499,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public ServerInfo CheckClientTypeCompatibility(string clientType, string clientVersion, int flags) {
@@ -533,6 +543,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("map")]
         public NameValuePair[] GetPackageNameMap(string sessionID) {
@@ -570,6 +581,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("hwAddress")]
         public string GetHWAddress(string sessionID) {
@@ -607,6 +619,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void Logout() {
             this.Invoke("Logout", new object[0]);
@@ -638,6 +651,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("map")]
         public NameValuePair[] GetRolesMap(int flags) {
@@ -675,6 +689,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("roles")]
         public string[] GetUserRoles(string sessionID, int flags) {
@@ -715,6 +730,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("securityTicket", DataType="base64Binary")]
         public byte[] GetSecurityTicket(string sessionID, int flags, string securityPackage, string securityPrincipal) {
@@ -761,6 +777,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public ServerConfigDetail[] GetServerConfig(int flags) {
@@ -798,6 +815,7 @@ namespace evsatia.EvviTecLocator {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("response")]
         public NameValuePair[] GetValidSessionID2(string sessionID, string clientType, string clientVersion, string clientMachine, string[] flags) {

@@ -155,6 +155,7 @@ namespace evsatia.EvviTecFile {
         public event DownloadPartialFileZippedCompletedEventHandler DownloadPartialFileZippedCompleted;
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("methods")]
         public string ListMethods(string sessionID) {
@@ -197,6 +198,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("param1")]
         public string GetEvviTecRoot(string sessionID) {
@@ -239,6 +241,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("folderContents")]
         public FileData[] GetFolderContents(string sessionID, string folderPath) {
@@ -284,6 +287,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool DoesFileExist(string sessionID, string folderPath) {
@@ -329,6 +333,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("type")]
         public int GetFileInfo(string sessionID, string filePath) {
@@ -374,6 +379,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void DeleteFile(string sessionID, string filePath) {
             this.Invoke("DeleteFile", new object[] {
@@ -416,6 +422,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void CreateDirectory(string sessionID, string directoryPath) {
             this.Invoke("CreateDirectory", new object[] {
@@ -458,6 +465,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void CreateFile(string sessionID, string filePath) {
             this.Invoke("CreateFile", new object[] {
@@ -500,6 +508,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("hwAddress")]
         public string GetHWAddress(string sessionID) {
@@ -542,6 +551,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void MoveFile(string sessionID, string curFilePath, string newFilePath) {
             this.Invoke("MoveFile", new object[] {
@@ -587,6 +597,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void CopyFile(string sessionID, string curFilePath, string newFilePath) {
             this.Invoke("CopyFile", new object[] {
@@ -632,6 +643,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("shortcuts")]
         public string[] GetShortcuts(string sessionID) {
@@ -674,6 +686,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("absPath")]
         public string FindRelativeDataPath(string sessionID, string relPath) {
@@ -719,6 +732,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("relPath")]
         public string FindAbsoluteDataPath(string sessionID, string absPath) {
@@ -764,6 +778,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void UploadFile(string sessionID, string destinationPath, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] data, bool append) {
             this.Invoke("UploadFile", new object[] {
@@ -812,6 +827,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void UploadFileZipped(string sessionID, string destinationPath, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] zippedData, bool append) {
             this.Invoke("UploadFileZipped", new object[] {
@@ -860,6 +876,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("data", DataType="base64Binary")]
         public byte[] DownloadFile(string sessionID, string sourcePath) {
@@ -905,6 +922,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("zippedData", DataType="base64Binary")]
         public byte[] DownloadFileZipped(string sessionID, string sourcePath) {
@@ -950,6 +968,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("data", DataType="base64Binary")]
         public byte[] DownloadPartialFile(string sessionID, string sourcePath, long startPosition) {
@@ -998,6 +1017,7 @@ namespace evsatia.EvviTecFile {
         }
         
         /// <remarks/>
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("zippedData", DataType="base64Binary")]
         public byte[] DownloadPartialFileZipped(string sessionID, string sourcePath, long startPosition) {

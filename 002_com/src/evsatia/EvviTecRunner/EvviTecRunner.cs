@@ -154,6 +154,7 @@ namespace evsatia.EvviTecRunner {
         
         public event PutJobDataCompletedEventHandler PutJobDataCompleted;
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("methods")]
         public string ListMethods(string sessionID) {
@@ -191,6 +192,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobID")]
         public string LaunchProtocolFromXML(string sessionID, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] componentXML, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] globalPropXML) {
@@ -234,6 +236,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobID")]
         public string LaunchProtocol(string sessionID, string protocolName, NameValuePair[] parameters) {
@@ -277,6 +280,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobID")]
         public string CreateJob(string sessionID) {
@@ -314,6 +318,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("success")]
         public int ClearJob(string sessionID, string jobID, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] zippedSettings) {
@@ -357,6 +362,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("isValid")]
         public bool IsValidJob(string sessionID, string jobID) {
@@ -397,6 +403,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobID")]
         public string LaunchJobFromXML(string sessionID, string jobIDHint, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] zippedProtocolXML, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] zippedGlobalXML) {
@@ -443,6 +450,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobID")]
         public string LaunchJob(string sessionID, string jobIDHint, string protocolName, NameValuePair[] parameters) {
@@ -489,6 +497,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public BlockingJobData LaunchBlockingJob(string sessionID, string protocolName, NameValuePair[] parameters, int msTimeout, int flags) {
@@ -538,6 +547,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void StopJob(string sessionID, string jobID) {
             this.Invoke("StopJob", new object[] {
@@ -575,6 +585,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void SetJobStatus(string sessionID, string jobID, int status) {
             this.Invoke("SetJobStatus", new object[] {
@@ -615,6 +626,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("status")]
         public int GetJobStatus(string sessionID, string jobID) {
@@ -655,6 +667,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public JobData GetJobStatistics(string sessionID, string jobID, string hint) {
@@ -698,6 +711,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public JobErrors GetJobErrors(string sessionID, string jobID) {
@@ -738,6 +752,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public JobInfoDetail GetJobInfo(string sessionID, string jobID) {
@@ -778,6 +793,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public JobInfoDetail GetBasicJobInfo(string sessionID, string jobID) {
@@ -818,6 +834,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("jobInfoEx", DataType="base64Binary")]
         public byte[] GetJobInfoEx(string sessionID, string jobID, string[] description) {
@@ -861,6 +878,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("runResults")]
         public NameValuePair[] GetJobResults(string sessionID, string jobID) {
@@ -901,6 +919,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("runResults")]
         public NameValuePair[] GetJobResults2(string sessionID, string jobID, int flags) {
@@ -944,6 +963,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void ReleaseJob(string sessionID, string jobID) {
             this.Invoke("ReleaseJob", new object[] {
@@ -981,6 +1001,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void ReleaseJobLater(string sessionID, string jobID, int timeToWait) {
             this.Invoke("ReleaseJobLater", new object[] {
@@ -1021,6 +1042,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("hwAddress")]
         public string GetHWAddress(string sessionID) {
@@ -1058,6 +1080,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public ComponentInfo GetJobComponentInfo(string sessionID, string jobID) {
@@ -1098,6 +1121,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         [return: System.Xml.Serialization.SoapElementAttribute("messageXML", DataType="base64Binary")]
         public byte[] GetJobData(string sessionID, string jobID, string messageFormat) {
@@ -1141,6 +1165,7 @@ namespace evsatia.EvviTecRunner {
             }
         }
         
+        [evsatia.SoapFaultExtension]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://evvitec.com/soap", ResponseNamespace="http://evvitec.com/soap")]
         public void PutJobData(string sessionID, string jobID, string messageFormat, [System.Xml.Serialization.SoapElementAttribute(DataType="base64Binary")] byte[] messageXML) {
             this.Invoke("PutJobData", new object[] {

@@ -271,7 +271,7 @@ namespace com.evvitec.proxy
 				localTempRoot = localRoot.Substring(0, localRoot.LastIndexOf(PUBLIC)) + LOCAL_TEMP_REL_PATH;
 			}
 
-			blockingJobTimeoutMillis = 0;
+			blockingJobTimeoutMillis = GetPropertyInt(conf, BLOCKINGJOBTIMEOUT, 0);
 			string clusterMethod = GetProperty(conf, CLUSTERMETHOD, null);
 			// Any non-empty cluster method turns clustering on, whatever its value.
 			clusteringEnabled = !(null == clusterMethod || 0 == clusterMethod.Length);
