@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading.Tasks;
 using com.evvitec.proxy;
 using ProtocolServer;
 using Xunit;
@@ -86,7 +87,7 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
-		public void ReadsTheSessionsAttributesGroupsAndPermissions()
+		public async Task ReadsTheSessionsAttributesGroupsAndPermissions()
 		{
 			PipelinePilotSession alice = LogIn().Session;
 			Assert.True(alice.GetSessionInfo());
@@ -100,6 +101,18 @@ namespace BackEnd.Tests
 			Assert.Equal("bob", bob.User);
 			Assert.Equal(new[] { "users" }, bob.Groups);
 			Assert.False(bob.HasPermission("UploadFiles"));
+
+			// Each read must give its connection back: the runtime allows only two to one server.
+			Task<string[]> later = Task.Run(() =>
+			{
+				for (int i = 0; i < 3; i++)
+				{
+					Assert.True(alice.GetSessionInfo());
+				}
+				return LogIn().ComponentDatabase.GetFolderNamesInFolder("");
+			});
+			Assert.Same(later, await Task.WhenAny(later, Task.Delay(20000)));
+			Assert.Equal(new[] { "Components", "Protocols" }, await later);
 		}
 
 		[Fact]

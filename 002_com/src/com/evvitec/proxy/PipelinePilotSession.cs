@@ -519,7 +519,7 @@ namespace com.evvitec.proxy
 			try
 			{
 				sessionInfoURI = new Uri(new Uri(ServerEndpoint), sessionInfoPath);
-				attribReader = XmlReader.Create(client.OpenRead(sessionInfoURI));
+				attribReader = XmlReader.Create(client.OpenRead(sessionInfoURI), new XmlReaderSettings { CloseInput = true });
 			}
 			catch (Exception e)
 			{
@@ -530,30 +530,37 @@ namespace com.evvitec.proxy
 			// Reading starts after the proplist element in the server's namespace. A propval gives
 			// one string, and an mpropval gives the list of its value children. Names are
 			// lower-cased, and a repeated name keeps the last value.
-			attribReader.ReadToFollowing("proplist", xmlns_sci);
-			while (attribReader.Read())
+			try
 			{
-				if (attribReader.NodeType != XmlNodeType.Element)
+				attribReader.ReadToFollowing("proplist", xmlns_sci);
+				while (attribReader.Read())
 				{
-					continue;
-				}
-				string key = null;
-				string val = null;
-				ICollection<string> coll = null;
-				switch (attribReader.LocalName)
-				{
-				case "propval":
-					key = attribReader.GetAttribute("name");
-					val = attribReader.ReadElementContentAsString();
-					sessionData[key.ToLower()] = val;
+					if (attribReader.NodeType != XmlNodeType.Element)
+					{
+						continue;
+					}
+					string key = null;
+					string val = null;
+					ICollection<string> coll = null;
+					switch (attribReader.LocalName)
+					{
+					case "propval":
+						key = attribReader.GetAttribute("name");
+						val = attribReader.ReadElementContentAsString();
+						sessionData[key.ToLower()] = val;
+						break;
+					case "mpropval":
+						key = attribReader.GetAttribute("name");
+						coll = new List<string>();
+						ReadCollection(attribReader.ReadSubtree(), ref coll);
+						sessionData[key.ToLower()] = coll;
 					break;
-				case "mpropval":
-					key = attribReader.GetAttribute("name");
-					coll = new List<string>();
-					ReadCollection(attribReader.ReadSubtree(), ref coll);
-					sessionData[key.ToLower()] = coll;
-				break;
+					}
 				}
+			}
+			finally
+			{
+				attribReader.Close();
 			}
 			// Going through the setter derives groups, permissions, user and expiration from the
 			// fresh data.
