@@ -218,6 +218,21 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void RunsABlockingJobThatReturnsItsResultFilesAsData()
+		{
+			PipelinePilotServer pps = LogIn();
+			string folder = pps.UserDataFolderName + "/blocking";
+			FileInfo local = LocalFile("one\ntwo\n");
+			pps.RemoteFileManager.UploadFileForced(folder, local, true);
+			Job count = pps.CreateJob("Protocols/Examples/CountLines");
+			count.SetInputFileOnServer("InputFile", new[] { folder + "/" + local.Name });
+			count.SetOutputFile("OutputFile", "counted.txt");
+			count.ReturnBlockingJobUrlContentAsData = true;
+			count.ReleaseBlockingJobUponCompletion = true;
+			Assert.Equal("1: one\n2: two\n", count.RunBlocking().ResultFiles.Single());
+		}
+
+		[Fact]
 		public void StopsAJobAndListsTheServersJobs()
 		{
 			PipelinePilotServer pps = LogIn();

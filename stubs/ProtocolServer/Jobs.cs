@@ -144,7 +144,8 @@ namespace ProtocolServer
 
 		/// <summary>
 		/// Waits for the job up to the timeout (0 = the server's). Request flags: 0x01 release on
-		/// completion, 0x02 continue after timeout. Response flags: 0x01 timed out, 0x02 released; a
+		/// completion, 0x02 continue after timeout, 0x04 return the content of result URLs that name
+		/// files in the run folder as data. Response flags: 0x01 timed out, 0x02 released; a
 		/// timed-out job that may not continue is stopped and released.
 		/// </summary>
 		private Struct LaunchBlocking(Session session, SoapCall call)
@@ -157,13 +158,17 @@ namespace ProtocolServer
 			{
 				response |= 0x01;
 			}
+			// The files are read now, before a release deletes the run folder.
+			string runUrl = Root + "/jobs/" + job.User + "/" + job.Id + "/";
+			List<KeyValuePair<string, string[]>> contents = (flags & 0x04) == 0 ? null : Results(job).Select(r => new KeyValuePair<string, string[]>(r.Key,
+				r.Value.Select(v => v.StartsWith(runUrl) ? File.ReadAllText(InsideFolder(job.RunDir, v.Substring(runUrl.Length))) : v).ToArray())).ToList();
 			if ((response == 0x01 && (flags & 0x02) == 0) || (response == 0 && (flags & 0x01) != 0))
 			{
 				Release(job);
 				response |= 0x02;
 			}
 			return new Struct("BlockingJobData", "jobID", (response & 0x02) != 0 ? "" : job.Id, "status", job.State,
-				"responseFlags", response, "runResults", Pairs(Results(job)));
+				"responseFlags", response, "runResults", Pairs(contents ?? Results(job)));
 		}
 
 		/// <summary>Stops the job, drops it and deletes its run folder.</summary>
