@@ -92,6 +92,7 @@ namespace BackEnd.Tests
 			PipelinePilotSession alice = LogIn().Session;
 			Assert.True(alice.GetSessionInfo());
 			Assert.Equal("alice", alice.GetAttribute("username"));
+			Assert.Equal("false", alice.GetAttribute("spnego"));
 			Assert.Equal("Tests", alice.ClientType);
 			Assert.True(alice.Expiration > DateTime.UtcNow);
 			Assert.True(alice.IsMemberOfGroup("chemists"));

@@ -355,12 +355,11 @@ namespace ProtocolServer
 			User user = users[session.User];
 			StringBuilder xml = new StringBuilder();
 			XmlWriterSettings ws = new XmlWriterSettings();
-			ws.Indent = true;
 			ws.OmitXmlDeclaration = true;
 			using (XmlWriter w = XmlWriter.Create(xml, ws))
 			{
 				w.WriteStartElement("proplist", "http://www.EvviTec.com/");
-				string[] props = { "username", user.Name, "domain", "", "clienttype", session.ClientType, "expirationtime", session.Expires.ToString("o"), "spnego", session.Gssapi ? "true" : "false" };
+				string[] props = { "username", user.Name, "clienttype", session.ClientType, "expirationtime", session.Expires.ToString("o"), "spnego", session.Gssapi ? "true" : "false" };
 				for (int i = 0; i < props.Length; i += 2)
 				{
 					w.WriteStartElement("propval");

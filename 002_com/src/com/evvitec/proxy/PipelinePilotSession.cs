@@ -332,7 +332,7 @@ namespace com.evvitec.proxy
 			{
 			    attributes = value;
 			    // The session information from the server doesn't include these groups/permission structures, so add them based on arrays.
-			    ICollection<string> coll = attributes["group"] as ICollection<string>;
+			    ICollection<string> coll = attributes.ContainsKey("group") ? attributes["group"] as ICollection<string> : null;
 			    if (coll != null)
 			    {
 			        groups = new Dictionary<string, object>();
@@ -341,7 +341,7 @@ namespace com.evvitec.proxy
 			            groups.Add(name, null);
 			        }
 			    }
-			    coll = attributes["permission"] as ICollection<string>;
+			    coll = attributes.ContainsKey("permission") ? attributes["permission"] as ICollection<string> : null;
 			    if (coll != null)
 			    {
 			        permissions = new Dictionary<string, object>();
@@ -350,8 +350,8 @@ namespace com.evvitec.proxy
 			            permissions.Add(name, null);
 			        }
 			    }
-				string username = attributes["username"] as string;
-				string domain = attributes["domain"] as string;
+				string username = attributes.ContainsKey("username") ? attributes["username"] as string : null;
+				string domain = attributes.ContainsKey("domain") ? attributes["domain"] as string : null;
 				if (!string.IsNullOrEmpty(domain))
 				{
 					User = new StringBuilder(domain).Append('\\').Append(username).ToString();
@@ -360,7 +360,7 @@ namespace com.evvitec.proxy
 				{
 					User = username;
 				}
-				string clientTypeValue = attributes["clienttype"] as string;
+				string clientTypeValue = attributes.ContainsKey("clienttype") ? attributes["clienttype"] as string : null;
 	
 				if (clientTypeValue != null)
 				{
@@ -379,7 +379,7 @@ namespace com.evvitec.proxy
 					}
 				}
 				expiration = DateTime.MinValue;
-				valueAsObject = attributes["expirationtime"];
+				valueAsObject = attributes.ContainsKey("expirationtime") ? attributes["expirationtime"] : null;
 				if (valueAsObject != null)
 				{
 					// An expiration that does not parse leaves the time at DateTime.MinValue.
@@ -471,7 +471,7 @@ namespace com.evvitec.proxy
 			{
 				if (reader.NodeType == XmlNodeType.Element && reader.LocalName == "value")
 				{
-					string value = reader.ReadElementContentAsString();
+					string value = reader.ReadString();
 					result.Add(value);
 				}
 			}
@@ -546,7 +546,7 @@ namespace com.evvitec.proxy
 					{
 					case "propval":
 						key = attribReader.GetAttribute("name");
-						val = attribReader.ReadElementContentAsString();
+						val = attribReader.ReadString();
 						sessionData[key.ToLower()] = val;
 						break;
 					case "mpropval":
@@ -561,6 +561,7 @@ namespace com.evvitec.proxy
 			finally
 			{
 				attribReader.Close();
+				client.Dispose();
 			}
 			// Going through the setter derives groups, permissions, user and expiration from the
 			// fresh data.
