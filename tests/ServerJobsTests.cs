@@ -135,10 +135,11 @@ namespace BackEnd.Tests
 			db.CreateFolder("Scratch/Inner");
 			db.MoveComponent("Protocols/Examples/Sum", "Scratch/Inner");
 			db.MoveFolder("Scratch/Inner", "Components");
-			db.DeleteFolder("Scratch");
 			Assert.Equal("/Components/Inner/Sum", db.FindComponentPath("Sum"));
 			XmldbItem root = db.GetXmldbContentsRecursive("/");
-			Assert.Equal(new[] { "Components", "Protocols" }, root.Children.Select(c => c.Name));
+			db.DeleteFolder("Scratch");
+			Assert.Equal(new[] { "Components", "Protocols", "Scratch" }, root.Children.Select(c => c.Name));
+			Assert.Empty(root.Children[2].Children);
 			Assert.Equal(new[] { "Inner", "Text" }, root.Children[0].Children.Select(c => c.Name));
 			Assert.Equal("/Components/Inner/Sum", root.Children[0].Children[0].Children.Single().Path);
 			Assert.Equal(new[] { "CountLines", "Uppercase", "Wait" }, root.Children[1].Children[0].Children.Select(c => c.Name));

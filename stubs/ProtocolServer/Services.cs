@@ -190,7 +190,7 @@ namespace ProtocolServer
 			throw new Fault("Unknown operation: " + call.Operation);
 		}
 
-		/// <summary>A folder of the component database: its folders (always with an end tag), then its items.</summary>
+		/// <summary>A folder of the component database: its folders, then its items; an empty folder closes itself.</summary>
 		private static void WriteFolder(XmlWriter w, string folder, string name)
 		{
 			w.WriteStartElement("folder");
@@ -205,7 +205,7 @@ namespace ProtocolServer
 				w.WriteAttributeString("name", Path.GetFileNameWithoutExtension(file));
 				w.WriteEndElement();
 			}
-			w.WriteFullEndElement();
+			w.WriteEndElement();
 		}
 
 		private string DbPath(string name)

@@ -264,6 +264,7 @@ namespace com.evvitec.proxy
                 {
                     System.String type = xtr.Name;
                     System.String itemName = null;
+                    bool isEmptyElement = xtr.IsEmptyElement;
 
                     // Scan first attribute of this node for a name (shed the other possible attribute 'isIfl')
                     while (xtr.MoveToNextAttribute())
@@ -289,8 +290,12 @@ namespace com.evvitec.proxy
                     {
                         XmldbItem xmldbFolder = new XmldbItem(itemName, itemPath, true);
                         ((XmldbItem)items.Peek()).AddChild(xmldbFolder);
-                        items.Push(xmldbFolder);
-                        paths.Push(itemPath);
+                        // An empty folder has no end element to pop it, so it is not pushed.
+                        if (!isEmptyElement)
+                        {
+                            items.Push(xmldbFolder);
+                            paths.Push(itemPath);
+                        }
                     }
                     else if (Object.Equals(type, "item"))
                     {
