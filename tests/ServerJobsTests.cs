@@ -254,15 +254,23 @@ namespace BackEnd.Tests
 		[Fact]
 		public void ResumesWatchingASerializedJob()
 		{
+			Func<Job, Job> roundTrip = original =>
+			{
+				MemoryStream stream = new MemoryStream();
+				new BinaryFormatter().Serialize(stream, original);
+				stream.Position = 0;
+				return (Job)new BinaryFormatter().Deserialize(stream);
+			};
 			Job job = NewJob(LogIn(), "Wait", "Seconds", "0.3");
 			job.run();
-			MemoryStream stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, job);
-			stream.Position = 0;
-			Job restored = (Job)new BinaryFormatter().Deserialize(stream);
+			Job restored = roundTrip(job);
 			Assert.Equal(job.GetJobId(), restored.GetJobId());
 			Assert.Equal(JobStatus.Finished, restored.WaitForExitStatus(10000));
 			Assert.Equal("0.3", restored.JobResults.GetWebExportResult("Waited"));
+			decimal elapsed = restored.GetElapsedTime();
+			Assert.True(elapsed > 0);
+			Assert.Equal(elapsed, roundTrip(restored).GetElapsedTime());
+			Assert.Equal("Job has not been launched.", Assert.Throws<PipelinePilotException>(() => roundTrip(NewJob(LogIn(), "Wait", "Seconds", "0.3")).WaitForExitStatus(1000)).Message);
 		}
 
 		[Fact]

@@ -619,7 +619,7 @@ namespace com.evvitec.proxy
 
       // Don't repeatedly add more time to an exited job
       // when the getElapsedTime method is repeatedly called.
-      if (! status.ExitStatus) elapsedTime = new decimal(0);
+      if (status == null || ! status.ExitStatus) elapsedTime = new decimal(0);
 
       return result;
     }
@@ -1082,8 +1082,8 @@ namespace com.evvitec.proxy
         DateTime startTime = System.DateTime.Now;
         GetStatus();
         // Unknown covers a job with no id, and any server state GetRunStatusFromProcessorState
-        // does not recognise.
-        if (status.Equals(JobStatus.Unknown))
+        // does not recognise; a restored job with no id has no status at all.
+        if (status == null || status.Equals(JobStatus.Unknown))
         {
            throw new PipelinePilotException ("Job has not been launched.");
         }
