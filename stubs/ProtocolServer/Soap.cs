@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Security;
 using System.Text;
 using System.Xml;
 
@@ -191,9 +190,8 @@ namespace ProtocolServer
 	}
 
 	/// <summary>
-	/// Writes a SOAP response on one line: the Body holds ns:OpResponse with one element per returned
-	/// value, each carrying its xsi:type. A fault's detail holds its lines joined by character
-	/// references (&amp;#10;), so the fault stays on one line as the client's fault handler needs.
+	/// Writes a SOAP response: the Body holds ns:OpResponse with one element per returned value, each
+	/// carrying its xsi:type. A fault's detail holds its lines, one a line.
 	/// </summary>
 	public static class SoapWriter
 	{
@@ -223,9 +221,7 @@ namespace ProtocolServer
 				w.WriteStartElement("SOAP-ENV", "Fault", ENV);
 				w.WriteElementString("faultcode", "SOAP-ENV:Server");
 				w.WriteElementString("faultstring", detail.Split('\n')[0]);
-				w.WriteStartElement("detail");
-				w.WriteRaw(SecurityElement.Escape(detail).Replace("\n", "&#10;"));
-				w.WriteEndElement();
+				w.WriteElementString("detail", detail);
 				w.WriteEndElement();
 			});
 		}

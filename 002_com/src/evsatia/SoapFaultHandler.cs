@@ -82,7 +82,7 @@ namespace evsatia
 			string target = input;
 			// The match is case sensitive and non-greedy, so it takes the first element with this
 			// tag. The tag may carry attributes.
-			System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match( target, "<" + xmltag + "[^>]*>(.*?)</" + xmltag + ">" );
+			System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match( target, "<" + xmltag + "[^>]*>(.*?)</" + xmltag + ">", System.Text.RegularExpressions.RegexOptions.Singleline );
 			if( m.Groups.Count > 1 )
 			{
 				return m.Groups[1].Value;
