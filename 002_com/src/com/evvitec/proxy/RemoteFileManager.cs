@@ -119,8 +119,8 @@ public class RemoteFileManager
   }
 
   /// <summary>
-  /// Uploads when forced, when the remote file already exists, or when its size differs from the
-  /// local one. Returns the remote path either way.
+  /// Uploads when forced, when the remote file is missing, or when its size differs from the local
+  /// one. Returns the remote path either way.
   /// </summary>
   public virtual string UploadFileSmart(string folderPath, FileInfo file,
                                          bool overwrite) {
@@ -128,7 +128,7 @@ public class RemoteFileManager
     string fileName = file.Name;
     string remoteFilePath = folderPath + "/" + fileName;
 
-    if (overwrite || DoesFileExist(remoteFilePath) || HasFileChangedOnServer(folderPath, file)) {
+    if (overwrite || !DoesFileExist(remoteFilePath) || HasFileChangedOnServer(folderPath, file)) {
       UploadFileForced(folderPath, file, true);
     }
 
