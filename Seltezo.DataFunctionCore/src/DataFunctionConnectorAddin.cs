@@ -13,7 +13,7 @@ namespace Seltezo.DataFunctionCore
         /// second instance skips registration instead of registering the executor again.
         /// </summary>
         private static bool _dataFunctionRegistered = false;
-        private static bool _dataFunctionPreferences = false;
+        private static bool _dataFunctionPreferencesRegistered = false;
 
         /// <summary>
         /// This method can override the RegisterDataFunctionExecutors method of the AddIn class. 
@@ -43,9 +43,9 @@ namespace Seltezo.DataFunctionCore
         /// </summary>
         protected override void RegisterPreferences(PreferenceRegistrar registrar)
         {
-            if (_dataFunctionPreferences == false)
+            if (_dataFunctionPreferencesRegistered == false)
             {
-                _dataFunctionPreferences = true;
+                _dataFunctionPreferencesRegistered = true;
                 base.RegisterPreferences(registrar);
 
                 // Registers the settings page type; the registrar creates it, so no instance is

@@ -27,11 +27,11 @@ namespace com.evvitec.Abstracts
 		/// <summary>Indicates whether the locator can successfully communicate
 		/// with the Pipeline Pilot server.
 		/// </summary>
-		public bool CanGetValidSIDTwo
+		public bool CanGetValidSID2
 		{
 			get
 			{
-				return canGetValidSIDTwo;
+				return canGetValidSID2;
 			}
 			
 		}
@@ -45,7 +45,7 @@ namespace com.evvitec.Abstracts
 		private System.Collections.Specialized.HybridDictionary endpointRunnerCache;
 		
 		protected internal bool canGetValidSID;
-		protected internal bool canGetValidSIDTwo;
+		protected internal bool canGetValidSID2;
 		
 		
 		/// <summary>Returns a proxy representing the <tt>RUNNER</tt>

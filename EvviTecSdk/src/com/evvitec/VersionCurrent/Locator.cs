@@ -42,7 +42,7 @@ namespace com.evvitec.VersionCurrent
 				}else if(methodName.Equals("GetValidSessionID")) {
 					this.canGetValidSID = true;
 				}else if(methodName.Equals("GetValidSessionID2")) {
-					this.canGetValidSIDTwo = true;
+					this.canGetValidSID2 = true;
 				}
 			}
 		}
@@ -247,7 +247,7 @@ namespace com.evvitec.VersionCurrent
 				String username = null;
 				String newSessionId = null;
 				
-				if(this.canGetValidSIDTwo)
+				if(this.canGetValidSID2)
 				{
 					// An empty client type is sent when none is set. The server's
 					// sessionidclienttype reply is applied only in that case.

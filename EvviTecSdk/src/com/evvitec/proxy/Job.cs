@@ -222,10 +222,10 @@ namespace com.evvitec.proxy
     {
       get
       {
-        string mjobId = GetJobId();
+        string jobId = GetJobId();
         // Errors are looked up only after the job has exited, and are then cached in errors. A
         // running job, or one without an id, gives null.
-        if (errors == null && mjobId != null && status != null && status.ExitStatus)
+        if (errors == null && jobId != null && status != null && status.ExitStatus)
         {
         // When new-style results are already loaded, the error text comes from their ErrorText
         // global instead of a separate server call.
@@ -235,7 +235,7 @@ namespace com.evvitec.proxy
         {
           try
           {
-            errors = runner.GetJobErrors(mjobId);
+            errors = runner.GetJobErrors(jobId);
           }
           catch (System.Web.Services.Protocols.SoapException ex)
           {
@@ -1144,15 +1144,15 @@ namespace com.evvitec.proxy
     private void RaiseError ()
       {
         GetJobId();
-        string [] ea = ErrorMessages;
+        string [] runErrors = ErrorMessages;
         StringBuilder errorMessage = new StringBuilder ();
-        for (int i=0; i<ea.Length; ++i)
+        for (int i=0; i<runErrors.Length; ++i)
 	  {
-	    errorMessage.Append (ea[i]);
+	    errorMessage.Append (runErrors[i]);
 	    errorMessage.Append ("\n");
 	  }
-        errors = ea;
-        throw new PipelinePilotException("Error during job run: "+errorMessage, ea);
+        errors = runErrors;
+        throw new PipelinePilotException("Error during job run: "+errorMessage, runErrors);
       }
 
     /// <summary>

@@ -92,10 +92,10 @@ namespace com.evvitec.proxy
 	/// </summary>
 	public virtual String GetWebExportResult(String name)
       {
-        String [] ss = GetWebExportResultArray (name);
+        String [] values = GetWebExportResultArray (name);
         // The first element, or null for a missing or empty entry.
-        return ((null != ss) && (ss.Length > 0)) 
-	  ? ss[0]
+        return ((null != values) && (values.Length > 0)) 
+	  ? values[0]
 	  : null;
       }
 

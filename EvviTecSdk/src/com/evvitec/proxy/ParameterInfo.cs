@@ -27,7 +27,7 @@ namespace com.evvitec.proxy
     /// <summary>
     /// Set only by the ParameterInfo2 constructor; it is false for the other constructors.
     /// </summary>
-    private bool implememtation;
+    private bool implementation;
     #endregion
 
     /// <summary>
@@ -137,13 +137,13 @@ namespace com.evvitec.proxy
     /// <summary>
     /// Gets the flag that tells if the entity is a member of an 
     /// implementation where the subsequent paramaters are children.
-    /// returns: the implememation flag.
+    /// returns: the implementation flag.
     /// </summary>
     public virtual bool Implementation
     {
       get
 	{
-	    return implememtation;
+	    return implementation;
 	}
     }
     private void init()
@@ -170,7 +170,7 @@ namespace com.evvitec.proxy
             members = PipelinePilotServer.checkEmptyStringArray(pInfo.members);
             required = pInfo.required;
             multipleSelect = pInfo.multipleSelect;
-            implememtation = pInfo.implementation;
+            implementation = pInfo.implementation;
             init();
     }
     internal ParameterInfo(evsatia.EvviTecXmldb.ParameterInfo pInfo)

@@ -331,7 +331,7 @@ namespace com.evvitec.proxy
 					task = "logging in with SPNEGO credentials.";
 					// SPNEGO needs both a locator that supports it and an auth locator endpoint in
 					// the server config.
-					if (!locator.CanGetValidSIDTwo || !ServerConfig.GSSAPIAvailable)
+					if (!locator.CanGetValidSID2 || !ServerConfig.GSSAPIAvailable)
 					{
 						throw new PipelinePilotException("SPNEGO Login is not available for this server.");
 					}

@@ -284,9 +284,9 @@ public class RemoteFileManager
       cookieMonster = new CookieMonster(session);
     }
     protected override WebRequest GetWebRequest(Uri address) {
-      WebRequest response = base.GetWebRequest(address);
-      cookieMonster.ConfigRequest(response);
-      return response;
+      WebRequest request = base.GetWebRequest(address);
+      cookieMonster.ConfigRequest(request);
+      return request;
     }
     protected override WebResponse GetWebResponse(WebRequest request) {
       WebResponse response = base.GetWebResponse(request);
