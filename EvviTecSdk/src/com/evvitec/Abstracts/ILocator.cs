@@ -133,7 +133,7 @@ namespace com.evvitec.Abstracts
             {
                 return new Version4_5.Locator(endpointStr);
             }
-            throw new proxy.PipelinePilotException(".NET Client SDK for Pipeline Pilot 18.1.100.11 is incompatible with the server " + serverVersion + ".");
+            throw new proxy.PipelinePilotException(proxy.PipelinePilotServer.PRODUCT + " " + proxy.PipelinePilotServer.VERSION + " is incompatible with the server " + serverVersion + ".");
         }
         
         private static void SetupSslCertificatePolicy(System.String endpoint) {
@@ -154,7 +154,7 @@ namespace com.evvitec.Abstracts
         {
             if(endpoint == null) 
             {
-                System.String searchKey = session.UseGSSAPI ? "AUTHRUNNERENDPOINT" : "RUNNERENDPOINT";
+                System.String searchKey = session.UseGSSAPI ? proxy.PipelinePilotServerConfig.AUTH_RUNNER_ENDPOINT : proxy.PipelinePilotServerConfig.RUNNER_END_POINT;
                 endpoint = GetEndpoint(searchKey);
             }
 

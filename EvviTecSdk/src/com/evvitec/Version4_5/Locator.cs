@@ -83,8 +83,8 @@ namespace com.evvitec.Version4_5
 			}
 			// Indexer assignment overwrites any value the server sent. Both keys always map to a
 			// one-element array holding an empty string.
-			map[ "UPLOADENDPOINT" ] = empty;
-			map[ "DOWNLOADENDPOINT" ] = empty;
+			map[ PipelinePilotServerConfig.UPLOAD_END_POINT ] = empty;
+			map[ PipelinePilotServerConfig.DOWNLOAD_END_POINT ] = empty;
 			return map;
 		}
 		private static String[] empty = new String[]{ String.Empty };

@@ -44,7 +44,7 @@ namespace com.evvitec.Version5_x
 		{
 			String sessionID = server.ppSession.SessionID;
 			// Each job may name its own host endpoint, so runners are looked up per job.
-			evsatia.EvviTecLocator.Job[] getJobs = locator.GetAllJobs( sessionID, clientType, 4 );
+			evsatia.EvviTecLocator.Job[] getJobs = locator.GetAllJobs( sessionID, clientType, ALL_JOBS );
 
 			// If we got a list of jobs, then try to build the Job objects.
 			if( null != getJobs )

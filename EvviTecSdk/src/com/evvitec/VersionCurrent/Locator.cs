@@ -59,7 +59,7 @@ namespace com.evvitec.VersionCurrent
 			// then stays null, so getServerVersion will query it separately.
 			if (this.canCheckClientTypeCompatibility)	{
 				evsatia.EvviTecLocator.ServerInfo serverExpectedInfo;
-				serverExpectedInfo = locator.CheckClientTypeCompatibility("{evsatia} EVSATIA", "18.1.100.11", 0);
+				serverExpectedInfo = locator.CheckClientTypeCompatibility("{evsatia} EVSATIA", PipelinePilotServer.VERSION, 0);
 				// Cached here so that getServerVersion can skip its own call.
 				serverVersion = serverExpectedInfo.serverVersion;
 				// A client newer than the server is accepted even when the server does not report
@@ -78,7 +78,7 @@ namespace com.evvitec.VersionCurrent
 			// request.
 			if(serverVersion == null)
 			{
-				serverVersion = this.locator.CheckPipelinePilotClientVersion("18.1.100.11").serverVersion;
+				serverVersion = this.locator.CheckPipelinePilotClientVersion(PipelinePilotServer.VERSION).serverVersion;
 			}
 			return serverVersion;
 		}
@@ -151,7 +151,7 @@ namespace com.evvitec.VersionCurrent
 		{
 			// Under GSSAPI an empty session ID is sent, the same way Xmldb does.
 			String sessionID = server.ppSession.UseGSSAPI ? String.Empty : server.ppSession.SessionID;
-			evsatia.EvviTecLocator.Job[] jobs = this.locator.GetAllJobs(sessionID, clientType, 4);
+			evsatia.EvviTecLocator.Job[] jobs = this.locator.GetAllJobs(sessionID, clientType, ALL_JOBS);
 			if (jobs != null)
 			{
 				int i;
@@ -257,7 +257,7 @@ namespace com.evvitec.VersionCurrent
 					// server's answer differs from it.
 					bool wasGssapi = session.UseGSSAPI;
 					String[] serverPropertyNames = new String[0];
-					evsatia.EvviTecLocator.NameValuePair[] propertyNameValuePairs = this.locator.GetValidSessionID2(session.SessionID, clientEVSATIA + sct, "18.1.100.11", Dns.GetHostName(), serverPropertyNames);
+					evsatia.EvviTecLocator.NameValuePair[] propertyNameValuePairs = this.locator.GetValidSessionID2(session.SessionID, clientEVSATIA + sct, PipelinePilotServer.VERSION, Dns.GetHostName(), serverPropertyNames);
 					foreach(evsatia.EvviTecLocator.NameValuePair nameValuePair in propertyNameValuePairs)
 					{
 						// Property names are compared case-insensitively and only the first value
@@ -303,7 +303,7 @@ namespace com.evvitec.VersionCurrent
 					session.UseGSSAPI = false;
 					try
 					{
-						newSessionId = this.locator.GetValidSessionID(session.SessionID, clientEVSATIA + session.ClientType, "18.1.100.11", Dns.GetHostName(), out username);
+						newSessionId = this.locator.GetValidSessionID(session.SessionID, clientEVSATIA + session.ClientType, PipelinePilotServer.VERSION, Dns.GetHostName(), out username);
 					}
 					catch(Exception)
 					{

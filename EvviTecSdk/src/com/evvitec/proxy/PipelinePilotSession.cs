@@ -514,7 +514,7 @@ namespace com.evvitec.proxy
 			client.Headers.Add("Accept", "application/xml");
 			// The session ID travels in the X-Pilot-Session header. The XML is read from
 			// /security/sessions/current, taken relative to the endpoint's host.
-			client.Headers.Add("X-Pilot-Session", SessionID);
+			client.Headers.Add(CookieMonster.XPILOTSESSION, SessionID);
 			Uri sessionInfoURI;
 			try
 			{

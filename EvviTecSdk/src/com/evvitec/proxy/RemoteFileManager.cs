@@ -345,8 +345,8 @@ public class RemoteFileManager
     private string boundary;
     private WebRequest webRequest = null;
     private Stream outputStream = null;
-    private byte[] buffer = new byte[1024];
-    private byte[] compressionBuffer = new byte[1024];
+    private byte[] buffer = new byte[BUFFER_SIZE];
+    private byte[] compressionBuffer = new byte[BUFFER_SIZE];
     private bool firstSection = true;
     private string encoding;
     private CookieMonster cookieMonster;
