@@ -79,10 +79,9 @@ namespace evsatia
 		//Utility function to parse our string
 		private string ExtractInnerString(string input, string xmltag)
 		{
-			string target = input;
 			// The match is case sensitive and non-greedy, so it takes the first element with this
 			// tag. The tag may carry attributes.
-			System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match( target, "<" + xmltag + "[^>]*>(.*?)</" + xmltag + ">", System.Text.RegularExpressions.RegexOptions.Singleline );
+			System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match( input, "<" + xmltag + "[^>]*>(.*?)</" + xmltag + ">", System.Text.RegularExpressions.RegexOptions.Singleline );
 			if( m.Groups.Count > 1 )
 			{
 				return m.Groups[1].Value;

@@ -50,7 +50,6 @@ namespace com.evvitec.Abstracts
         public static evsatia.EvviTecRunner.NameValuePair[] convertMapToNVPArray(System.Collections.IDictionary parameterValues)
         {
             evsatia.EvviTecRunner.NameValuePair[] nvpArray = new evsatia.EvviTecRunner.NameValuePair[parameterValues.Count];
-            IDictionaryEnumerator entryIterator = parameterValues.GetEnumerator();
             int index = 0;
             foreach (DictionaryEntry entry in parameterValues)
             {

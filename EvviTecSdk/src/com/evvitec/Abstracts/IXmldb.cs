@@ -54,8 +54,7 @@ namespace com.evvitec.Abstracts
 
         internal virtual proxy.ComponentInfo GetComponentInfoWithGroups(System.String componentName)
         {
-            proxy.ComponentInfo ci = GetComponentInfo(componentName);
-            return ci;
+            return GetComponentInfo(componentName);
         }
         
         internal virtual evsatia.EvviTecXmldb.ParameterInfo2 getParameterByName(System.String componentName, System.String parameterName, int flags)

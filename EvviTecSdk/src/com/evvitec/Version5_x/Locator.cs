@@ -71,7 +71,7 @@ namespace com.evvitec.Version5_x
 						try
 						{
 							// The protocol name starts as null and is filled in by SetJobInfo.
-							job = new Job( server, (String) null, jobID, runner );
+							job = new Job( server, null, jobID, runner );
 							// Framework runners don't know job's protocol name when the
 							// first get job info is executed so we do it here.
 							if( !runner.SetJobInfo( job ) )

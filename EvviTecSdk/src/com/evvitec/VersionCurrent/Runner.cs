@@ -43,8 +43,8 @@ namespace com.evvitec.VersionCurrent
 		public Runner(SerializationInfo info, StreamingContext context)
 		{
 			runner = new com.evvitec.SoapClient.Runner();
-			m_sessionID = (String) info.GetString("SessionID");
-			runner.Url = (String) info.GetString("EndPoint");
+			m_sessionID = info.GetString("SessionID");
+			runner.Url = info.GetString("EndPoint");
 		}
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)

@@ -88,8 +88,7 @@ using evsatia;
 		internal override evsatia.EvviTecXmldb.ParameterInfo2 getParameterByName(String componentName, String parameterName, int flags)
 		{
 			// Returns the proxy object as is, without wrapping it in a client type.
-			evsatia.EvviTecXmldb.ParameterInfo2 pinfo2 = this.xmldb.FindParameterInfo2(this.m_sessionID, componentName, parameterName, flags);
-			return pinfo2;
+			return this.xmldb.FindParameterInfo2(this.m_sessionID, componentName, parameterName, flags);
 		}
 
 		internal override String GetXmldbContentsRecursive(String folder)

@@ -692,7 +692,7 @@ namespace com.evvitec.proxy
     {
       // The indexer replaces any earlier value for the name; values is stored as given, null
       // included.
-      protocolParameterValues[parameterName] = (String[])values;
+      protocolParameterValues[parameterName] = values;
     }
 
     /// <summary>

@@ -122,9 +122,7 @@ namespace com.evvitec.proxy
 			{
 				// This can reach the server to look up the user if the session does not know it
 				// yet.
-				string dataFolderName = ServerConfig.LocalUsersRoot + "/" + GetOrFindUser();
-
-				return dataFolderName;
+				return ServerConfig.LocalUsersRoot + "/" + GetOrFindUser();
 			}
 
 		}
@@ -422,7 +420,7 @@ namespace com.evvitec.proxy
 		{
 			if (e is PipelinePilotException)
 			{
-				throw (PipelinePilotException)e;
+				throw e;
 			}
 			else
 			{

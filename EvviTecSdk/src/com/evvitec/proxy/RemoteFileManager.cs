@@ -444,7 +444,6 @@ public class RemoteFileManager
     }
 
     public bool endPostSection()  {
-      bool returnCode = false;
       StreamWriter sw = new StreamWriter(outputStream);
       // The CRLF before the final "--boundary--" ends the last section's body.
       if (!firstSection) {
@@ -464,8 +463,7 @@ public class RemoteFileManager
         cookieMonster.ConsumeResponse(webResponse);
       }
       webResponse.Close();
-      returnCode = true;
-      return returnCode;
+      return true;
     }
 
     /**
